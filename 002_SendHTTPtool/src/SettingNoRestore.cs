@@ -3,7 +3,7 @@ namespace SendHTTPtool
     /// <summary>
     /// Settings that Restore to Default keeps: the auto-open choice, the recent URLs and the theme.
     /// </summary>
-    internal sealed partial class SettingNoRestore : global::System.Configuration.ApplicationSettingsBase
+    internal sealed partial class SettingNoRestore : UserSettings
     {
         private static SettingNoRestore defaultInstance = ((SettingNoRestore)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new SettingNoRestore())));
 

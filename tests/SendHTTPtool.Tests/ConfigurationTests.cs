@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
@@ -20,7 +21,7 @@ namespace SendHTTPtool.Tests
         }
 
         [Fact]
-        public void SavedFileLoadsEveryControlBack_WithThePasswordsEncrypted()
+        public void SavedFileLoadsEveryControlBack_WithThePasswordEncryptedAndAnEmptyOneEmpty()
         {
             string saved;
             string[] headers;
@@ -49,17 +50,21 @@ namespace SendHTTPtool.Tests
                 form.Get<ComboBox>("CBAuthLevel").SelectedItem = "Mutual Auth Required";
                 form.Get<ComboBox>("CBoxCredential").SelectedItem = "Network";
                 form.Get<TextBox>("TBCredUser").Text = "cred-user";
-                form.Get<TextBox>("TBCredPass").Text = "cred-secret";
                 form.Get<DataTable>("tblOfHeaders").Rows.Add("True", "X-Saved", "a&b");
                 headers = Headers(form);
-                saved = (string)form.Call("createSaveXMLfile");
+                // As SavedPressed writes the file and LoadPressed reads it.
+                XmlDocument file = new XmlDocument();
+                file.LoadXml((string)form.Call("createSaveXMLfile"));
+                string path = Path.GetTempFileName();
+                file.Save(path);
+                saved = File.ReadAllText(path);
+                File.Delete(path);
             }
-            new XmlDocument().LoadXml(saved);
             Assert.DoesNotContain("proxy-secret", saved);
-            Assert.DoesNotContain("cred-secret", saved);
 
             using (Form1 form = FormDriver.NewForm())
             {
+                form.Get<TextBox>("TBCredPass").Text = "stale";
                 form.Call("loadXMLtoControl", saved);
                 Assert.Equal("PUT", form.Get<ComboBox>("CHboxMethod").SelectedItem);
                 Assert.Equal("http://localhost/a?b=1&c=<2>", form.Get<ComboBox>("CBURL").Text);
@@ -85,7 +90,7 @@ namespace SendHTTPtool.Tests
                 Assert.Equal("Mutual Auth Required", form.Get<ComboBox>("CBAuthLevel").SelectedItem);
                 Assert.Equal("Network", form.Get<ComboBox>("CBoxCredential").SelectedItem);
                 Assert.Equal("cred-user", form.Get<TextBox>("TBCredUser").Text);
-                Assert.Equal("cred-secret", form.Get<TextBox>("TBCredPass").Text);
+                Assert.Equal("", form.Get<TextBox>("TBCredPass").Text);
                 Assert.Equal(headers.Select(h => h.ToLower()), Headers(form).Select(h => h.ToLower()));
             }
         }

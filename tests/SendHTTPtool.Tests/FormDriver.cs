@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -14,14 +15,23 @@ namespace SendHTTPtool.Tests
     static class FormDriver
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+        static readonly string settingsFolder = Path.Combine(Path.GetTempPath(), "SendHTTPtool.Tests.settings");
+
+        static FormDriver()
+        {
+            // Mono keeps user settings under XDG_DATA_HOME, so the tests' settings stay in a folder of their own.
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", settingsFolder);
+        }
 
         /// <summary>
-        /// A shown main window that starts from the default settings.
+        /// A shown main window as at the program's first start, with no settings saved yet.
         /// </summary>
         public static Form1 NewForm()
         {
-            Properties.Settings.Default.Reset();
-            SettingNoRestore.Default.Reset();
+            if (Directory.Exists(settingsFolder))
+                Directory.Delete(settingsFolder, true);
+            Properties.Settings.Default.Reload();
+            SettingNoRestore.Default.Reload();
             Form1 form = new Form1();
             form.Show();
             return form;

@@ -3,7 +3,7 @@ namespace SendHTTPtool.Properties
     /// <summary>
     /// The request settings that Quick Save stores and Restore to Default resets.
     /// </summary>
-    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
+    internal sealed partial class Settings : global::SendHTTPtool.UserSettings
     {
         private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
 
