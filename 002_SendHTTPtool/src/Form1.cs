@@ -132,7 +132,10 @@ namespace SendHTTPtool
         {
             loadURLs_ComboBox();
             readHeaderFromXML();
-            dataGridView1.DataSource = tblOfHeaders.DefaultView;
+            // A new view rebinds the grid: Mono's DataGridView loses rows when the view it is bound
+            // to is cleared and filled again, and shows its own pending new row when bound to it
+            // again.
+            dataGridView1.DataSource = new DataView(tblOfHeaders);
             CHboxMethod.SelectedItem = Properties.Settings.Default.Method;
             CBprotocol.SelectedItem = Properties.Settings.Default.Protocol;
             CombImpLevel.SelectedItem = Properties.Settings.Default.ImpersonationLevel;
@@ -720,6 +723,7 @@ namespace SendHTTPtool
                 {
                 }
             }
+            dataGridView1.DataSource = new DataView(tblOfHeaders);
 
         }
        

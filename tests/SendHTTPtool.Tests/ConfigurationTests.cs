@@ -20,6 +20,15 @@ namespace SendHTTPtool.Tests
                 .Select(r => r[0] + " " + r[1] + ": " + r[2]).ToArray();
         }
 
+        /// <summary>
+        /// The header names the grid shows, without the row for a new header.
+        /// </summary>
+        static string[] GridNames(Form1 form)
+        {
+            return form.Get<DataGridView>("dataGridView1").Rows.Cast<DataGridViewRow>()
+                .Where(r => !r.IsNewRow).Select(r => r.Cells[1].Value.ToString()).ToArray();
+        }
+
         [Fact]
         public void SavedFileLoadsEveryControlBack_WithThePasswordEncryptedAndAnEmptyOneEmpty()
         {
@@ -92,6 +101,7 @@ namespace SendHTTPtool.Tests
                 Assert.Equal("cred-user", form.Get<TextBox>("TBCredUser").Text);
                 Assert.Equal("", form.Get<TextBox>("TBCredPass").Text);
                 Assert.Equal(headers.Select(h => h.ToLower()), Headers(form).Select(h => h.ToLower()));
+                Assert.Equal(Headers(form).Select(h => h.Split(' ')[1].TrimEnd(':')), GridNames(form));
             }
         }
 
@@ -142,7 +152,7 @@ namespace SendHTTPtool.Tests
                 form.Call("loadFromSetting");
                 Assert.Equal("GET", form.Get<ComboBox>("CHboxMethod").SelectedItem);
                 Assert.Equal("http://www.landatix.net", form.Get<ComboBox>("CBURL").Text);
-                Assert.Equal(6, Headers(form).Length);
+                Assert.Equal(new[] { "Connection", "Accept", "User-Agent", "Expect", "Content-Type", "Transfer-Encoding" }, GridNames(form));
                 Assert.True(form.Get<CheckBox>("CBautoOpenReport").Checked);
                 Assert.Equal(new[] { "http://localhost/recent" }, form.Get<ComboBox>("CBURL").Items.Cast<string>());
             }
