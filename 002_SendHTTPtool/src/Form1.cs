@@ -937,10 +937,10 @@ namespace SendHTTPtool
                 // If there is a new row and the selected row is last.
                 if (!(dataGridView1.Rows.Count - 1 == row))
                 {
-                    // The grid is bound to a DataView, so removing the grid row also deletes the
-                    // row from tblOfHeaders.
+                    // Deleting the row's bound DataRowView removes it from tblOfHeaders and the
+                    // grid alike; Mono's Rows.Remove drops another display row and keeps the data.
                     DataGridViewRow dgrv = dataGridView1.Rows[row];
-                    dataGridView1.Rows.Remove(dgrv);
+                    ((DataRowView)dgrv.DataBoundItem).Delete();
                 }
             }
         }

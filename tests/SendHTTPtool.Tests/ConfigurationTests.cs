@@ -159,6 +159,27 @@ namespace SendHTTPtool.Tests
         }
 
         [Fact]
+        public void DeleteRowRemovesTheSelectedHeader_AndNotTheNewRow()
+        {
+            using (Form1 form = FormDriver.NewForm())
+            {
+                DataGridView grid = form.Get<DataGridView>("dataGridView1");
+                grid.CurrentCell = grid.Rows[3].Cells[2];
+                form.Call("pictureBox3_Click", form, EventArgs.Empty);
+                string[] five = { "Connection", "Accept", "User-Agent", "Content-Type", "Transfer-Encoding" };
+                Assert.Equal(five, Headers(form).Select(h => h.Split(' ')[1].TrimEnd(':')));
+                Assert.Equal(five, GridNames(form));
+
+                // Selected, not made current: Mono's grid adds a row when its new row becomes current.
+                grid.ClearSelection();
+                grid.Rows[grid.Rows.Count - 1].Cells[1].Selected = true;
+                form.Call("pictureBox3_Click", form, EventArgs.Empty);
+                Assert.Equal(five, GridNames(form));
+                Assert.Equal(5, Headers(form).Length);
+            }
+        }
+
+        [Fact]
         public void RecentUrlsKeepTheLast20_WithoutDuplicatesOrBlanks_AcrossARestart()
         {
             using (Form1 form = FormDriver.NewForm())
