@@ -555,6 +555,9 @@ namespace SendHTTPtool
             dataGridView1.EndEdit();
             foreach (DataRow r in tblOfHeaders.Rows)
             {
+                // A loaded row deleted in the grid stays in Rows, marked Deleted, and can't be read.
+                if (r.RowState == DataRowState.Deleted)
+                    continue;
                 try
                 {
                     resSaveFile += "<Header>";
@@ -863,6 +866,8 @@ namespace SendHTTPtool
 
             foreach (DataRow r in tblOfHeaders.Rows)
             {
+                if (r.RowState == DataRowState.Deleted)
+                    continue;
                 if (r[0].ToString() == true.ToString())
                 {//selected
                     if (r[1].ToString().Trim() != "")//no empty name
@@ -925,7 +930,8 @@ namespace SendHTTPtool
             dataGridView1.EndEdit();
             foreach (DataRow r in tblOfHeaders.Rows)
             {
-                r[0] = true;
+                if (r.RowState != DataRowState.Deleted)
+                    r[0] = true;
             }
         }
         private void pictureBox3_Click(object sender, EventArgs e)
@@ -1618,9 +1624,11 @@ namespace SendHTTPtool
             // "C:\b\x.exe" -- "%1" it returns C:\b\x.exe. A missing key or a command with no
             // quotes throws, and every caller catches it.
             string key = @"htmlfile\shell\open\command";
-            RegistryKey registryKey = Registry.ClassesRoot.OpenSubKey(key, false);
-            // get default browser path
-            return ((string)registryKey.GetValue(null, null)).Split('"')[1];
+            using (RegistryKey registryKey = Registry.ClassesRoot.OpenSubKey(key, false))
+            {
+                // get default browser path
+                return ((string)registryKey.GetValue(null, null)).Split('"')[1];
+            }
         }
 
         private void button3_Click(object sender, EventArgs e)
@@ -1711,10 +1719,10 @@ namespace SendHTTPtool
 
         private void CBURL_KeyDown(object sender, KeyEventArgs e)
         {
-            // Enter sends the request unless the URL box is blank.
+            // Enter sends the request unless the URL box is blank or a request is still pending.
             if (e.KeyCode == Keys.Return)
             {
-                if (CBURL.Text.Trim() != "")
+                if (CBURL.Text.Trim() != "" && BTNsendRequest.Enabled)
                 {
                     sendRequestPressed();
                 }

@@ -16,7 +16,7 @@ namespace SendHTTPtool.Tests
     {
         static string[] Headers(Form1 form)
         {
-            return form.Get<DataTable>("tblOfHeaders").Rows.Cast<DataRow>()
+            return form.Get<DataTable>("tblOfHeaders").Select()
                 .Select(r => r[0] + " " + r[1] + ": " + r[2]).ToArray();
         }
 
@@ -163,12 +163,20 @@ namespace SendHTTPtool.Tests
         {
             using (Form1 form = FormDriver.NewForm())
             {
+                // Unchanged rows, as loaded rows are once their changes are accepted, stay in the
+                // table marked Deleted; sending, Check all and saving must pass over them.
+                form.Get<DataTable>("tblOfHeaders").AcceptChanges();
                 DataGridView grid = form.Get<DataGridView>("dataGridView1");
                 grid.CurrentCell = grid.Rows[3].Cells[2];
                 form.Call("pictureBox3_Click", form, EventArgs.Empty);
                 string[] five = { "Connection", "Accept", "User-Agent", "Content-Type", "Transfer-Encoding" };
                 Assert.Equal(five, Headers(form).Select(h => h.Split(' ')[1].TrimEnd(':')));
                 Assert.Equal(five, GridNames(form));
+                form.Call("LBcheckAll_Click", form, EventArgs.Empty);
+                Assert.Equal(five, ((DataTable)form.Call("getTBLtoReq")).Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+                XmlDocument saved = new XmlDocument();
+                saved.LoadXml((string)form.Call("createSaveXMLfile"));
+                Assert.Equal(5, saved.GetElementsByTagName("Header").Count);
 
                 // Selected, not made current: Mono's grid adds a row when its new row becomes current.
                 grid.ClearSelection();

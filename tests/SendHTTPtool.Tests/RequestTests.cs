@@ -163,6 +163,10 @@ namespace SendHTTPtool.Tests
             form.Get<Button>("BTNsendRequest").PerformClick();
             while (server.Requests.Count == 0)
                 Application.DoEvents();
+            // Enter in the URL box while the request is pending starts no second one.
+            System.Threading.Thread worker = form.Get<System.Threading.Thread>("myT2");
+            form.Call("CBURL_KeyDown", null, new KeyEventArgs(Keys.Return));
+            Assert.Same(worker, form.Get<System.Threading.Thread>("myT2"));
             form.Get<Button>("BTNcancelReq").PerformClick();
             Assert.Equal("Canceling...", form.Get<ProgressBar>("progressBar2").label1.Text);
             form.WaitForSend();
