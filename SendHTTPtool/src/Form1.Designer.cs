@@ -183,7 +183,7 @@ namespace SendHTTPtool
             this.BTNcancelReq.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.BTNcancelReq.UseVisualStyleBackColor = true;
             this.BTNcancelReq.Visible = false;
-            this.BTNcancelReq.Click += new System.EventHandler(this.button1_Click_1);
+            this.BTNcancelReq.Click += new System.EventHandler(this.BTNcancelReq_Click);
             // 
             // BTNsendRequest
             // 
@@ -197,7 +197,7 @@ namespace SendHTTPtool
             this.BTNsendRequest.Text = "Send Request\r\nNow";
             this.BTNsendRequest.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.BTNsendRequest.UseVisualStyleBackColor = true;
-            this.BTNsendRequest.Click += new System.EventHandler(this.button1_Click);
+            this.BTNsendRequest.Click += new System.EventHandler(this.BTNsendRequest_Click);
             // 
             // label20
             // 
@@ -249,7 +249,7 @@ namespace SendHTTPtool
             this.BTNviewFullReport.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.BTNviewFullReport.UseVisualStyleBackColor = true;
             this.BTNviewFullReport.Visible = false;
-            this.BTNviewFullReport.Click += new System.EventHandler(this.button3_Click);
+            this.BTNviewFullReport.Click += new System.EventHandler(this.BTNviewFullReport_Click);
             // 
             // CBautoOpenReport
             // 
@@ -353,7 +353,7 @@ namespace SendHTTPtool
             this.ChBIsProxy.TabIndex = 10;
             this.ChBIsProxy.Text = "Use Proxy To Send The Request";
             this.ChBIsProxy.UseVisualStyleBackColor = false;
-            this.ChBIsProxy.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged_1);
+            this.ChBIsProxy.CheckedChanged += new System.EventHandler(this.ChBIsProxy_CheckedChanged);
             // 
             // groupBox1
             // 
@@ -438,7 +438,7 @@ namespace SendHTTPtool
             this.ChboxIsProxyCred.TabIndex = 3;
             this.ChboxIsProxyCred.Text = "Use Proxy Credentials?";
             this.ChboxIsProxyCred.UseVisualStyleBackColor = true;
-            this.ChboxIsProxyCred.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged_1);
+            this.ChboxIsProxyCred.CheckedChanged += new System.EventHandler(this.ChboxIsProxyCred_CheckedChanged);
             // 
             // TBproxy
             // 
@@ -476,7 +476,7 @@ namespace SendHTTPtool
             this.TBport.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
             this.TBport.ValidatingType = typeof(int);
             this.TBport.EnabledChanged += new System.EventHandler(this.TBport_EnabledChanged);
-            this.TBport.Leave += new System.EventHandler(this.maskedTextBox1_Leave);
+            this.TBport.Leave += new System.EventHandler(this.TBport_Leave);
             // 
             // label4
             // 
@@ -522,7 +522,7 @@ namespace SendHTTPtool
             0,
             0,
             0});
-            this.TBmaxRedir.EnabledChanged += new System.EventHandler(this.NumricUpDown_EnabledChanged);
+            this.TBmaxRedir.EnabledChanged += new System.EventHandler(this.NumericUpDown_EnabledChanged);
             // 
             // CHboxIsAdvanceConf
             // 
@@ -535,7 +535,7 @@ namespace SendHTTPtool
             this.CHboxIsAdvanceConf.TabIndex = 13;
             this.CHboxIsAdvanceConf.Text = "Security Configuration";
             this.CHboxIsAdvanceConf.UseVisualStyleBackColor = false;
-            this.CHboxIsAdvanceConf.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.CHboxIsAdvanceConf.CheckedChanged += new System.EventHandler(this.CHboxIsAdvanceConf_CheckedChanged);
             // 
             // groupBox3
             // 
@@ -885,7 +885,7 @@ namespace SendHTTPtool
             0,
             0,
             0});
-            this.TBsizeOfPost.EnabledChanged += new System.EventHandler(this.NumricUpDown_EnabledChanged);
+            this.TBsizeOfPost.EnabledChanged += new System.EventHandler(this.NumericUpDown_EnabledChanged);
             // 
             // CBsendChunk
             // 
@@ -1050,7 +1050,7 @@ namespace SendHTTPtool
             this.CHboxMethod.Name = "CHboxMethod";
             this.CHboxMethod.Size = new System.Drawing.Size(121, 21);
             this.CHboxMethod.TabIndex = 1;
-            this.CHboxMethod.SelectedValueChanged += new System.EventHandler(this.comboBox1_SelectedValueChanged);
+            this.CHboxMethod.SelectedValueChanged += new System.EventHandler(this.CHboxMethod_SelectedValueChanged);
             // 
             // ChBisPipe
             // 
@@ -1123,7 +1123,7 @@ namespace SendHTTPtool
             this.checkBox1.TabIndex = 29;
             this.checkBox1.Text = "Allow rediraction?";
             this.checkBox1.UseVisualStyleBackColor = true;
-            this.checkBox1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged_2);
+            this.checkBox1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
             // 
             // pictureBox5
             // 

@@ -277,11 +277,11 @@ namespace SendHTTPtool
             System.IO.File.Delete("XMLFileOut2.xml");
             this.Refresh();
         }
-        private void checkBox2_CheckedChanged_1(object sender, EventArgs e)
+        private void ChBIsProxy_CheckedChanged(object sender, EventArgs e)
         {
             groupBox1.Enabled = ChBIsProxy.Checked;
         }
-        private void maskedTextBox1_Leave(object sender, EventArgs e)
+        private void TBport_Leave(object sender, EventArgs e)
         {
             // The five-digit mask lets values up to 99999 through, so the range is checked here. A
             // blank box means no port.
@@ -314,7 +314,7 @@ namespace SendHTTPtool
         /// Enables the post-data group for methods that carry a body. Keep it in step with the
         /// lists in SetPostData and sendeeeee.
         /// </summary>
-        private void comboBox1_SelectedValueChanged(object sender, EventArgs e)
+        private void CHboxMethod_SelectedValueChanged(object sender, EventArgs e)
         {
             string selectedItem = this.CHboxMethod.SelectedItem.ToString();
             switch (selectedItem)
@@ -339,7 +339,7 @@ namespace SendHTTPtool
                     break;
             }
         }
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void CHboxIsAdvanceConf_CheckedChanged(object sender, EventArgs e)
         {
             groupBox3.Enabled = CHboxIsAdvanceConf.Checked;
         }
@@ -1544,7 +1544,7 @@ namespace SendHTTPtool
             }
             return lng;
         }
-        private void checkBox1_CheckedChanged_1(object sender, EventArgs e)
+        private void ChboxIsProxyCred_CheckedChanged(object sender, EventArgs e)
         {
             label23.Enabled = ChboxIsProxyCred.Checked;
             label22.Enabled = ChboxIsProxyCred.Checked;
@@ -1574,7 +1574,7 @@ namespace SendHTTPtool
             catch { }
         }
 
-        private void checkBox1_CheckedChanged_2(object sender, EventArgs e)
+        private void checkBox1_CheckedChanged(object sender, EventArgs e)
         {
             label24.Enabled = checkBox1.Checked;
             label25.Enabled = checkBox1.Checked;
@@ -1631,18 +1631,18 @@ namespace SendHTTPtool
             }
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void BTNviewFullReport_Click(object sender, EventArgs e)
         {
             FRMreportView frm = new FRMreportView(request,response,reqExcp,htmlDATA,ResposeTS);
             frm.Show();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void BTNsendRequest_Click(object sender, EventArgs e)
         {
             sendRequestPressed();
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void BTNcancelReq_Click(object sender, EventArgs e)
         {
         
                 // The flag is set before aborting so displayResponse can tell a cancel from an
@@ -1677,7 +1677,7 @@ namespace SendHTTPtool
                 senderTB.BackColor = Color.LavenderBlush;
             }
         }
-        private void NumricUpDown_EnabledChanged(object sender, EventArgs e)
+        private void NumericUpDown_EnabledChanged(object sender, EventArgs e)
         {
             NumericUpDown senderTB = (NumericUpDown)sender;
             if (senderTB.Enabled)
