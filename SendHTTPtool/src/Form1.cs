@@ -24,24 +24,24 @@ namespace SendHTTPtool
         /// </summary>
         string dataToPostFromForm = "";
         /// <summary>
-        /// request, response, reqExcp and ResposeTS are written by the worker thread and read on
+        /// request, response, reqExcp and responseTime are written by the worker thread and read on
         /// the UI thread only after it has ended.
         /// </summary>
         System.Net.HttpWebRequest request = null;
         System.Net.HttpWebResponse response = null;
         System.Net.WebException reqExcp = null;
-        Exception AppExcption = null;
+        Exception appException = null;
         /// <summary>
         /// The body actually sent, filled by SetPostData before the worker starts.
         /// </summary>
         string dataToPost = "";
-        System.Threading.Thread myT2 = null;
+        System.Threading.Thread sendThread = null;
         string htmlDATA = "";
-        TimeSpan ResposeTS;
+        TimeSpan responseTime;
         public Form1()
         {
             InitializeComponent();
-            initFormThame();
+            initFormTheme();
             // Must run before loadFromSetting, which reads the stored headers into tblOfHeaders.
             initHeaderTBL(tblOfHeaders);
             loadFromSetting();
@@ -149,7 +149,7 @@ namespace SendHTTPtool
             bool isPostBySize = Properties.Settings.Default.IsPostBySize;
             radioButton1.Checked = isPostBySize;
             radioButton2.Checked = !isPostBySize;
-            verifyColorOfLableOfPostData(Properties.Settings.Default.PostTXTdata);
+            verifyColorOfLabelOfPostData(Properties.Settings.Default.PostTXTdata);
             CBsendChunk.Checked = Properties.Settings.Default.IsSendChunk;
             ChBIsProxy.Checked = Properties.Settings.Default.IsProxy;
             CHboxIsAdvanceConf.Checked = Properties.Settings.Default.IsSecuratyConfig;
@@ -237,7 +237,7 @@ namespace SendHTTPtool
         #endregion 
         #region FORM  INIT.
 
-        private void initFormThame()
+        private void initFormTheme()
         {
             this.TitleBar.TitleBarCaption = "Send HTTP Tool";
             this.Border.BorderStyle = XCoolForm.X3DBorderPrimitive.XBorderStyle.Caption;
@@ -312,7 +312,7 @@ namespace SendHTTPtool
         }
         /// <summary>
         /// Enables the post-data group for methods that carry a body. Keep it in step with the
-        /// lists in SetPostData and sendeeeee.
+        /// lists in SetPostData and sendRequest.
         /// </summary>
         private void CHboxMethod_SelectedValueChanged(object sender, EventArgs e)
         {
@@ -369,14 +369,14 @@ namespace SendHTTPtool
         }
         private void Form1_XCoolFormHolderButtonClick(XCoolForm.XCoolForm.XCoolFormHolderButtonClickArgs e)
         {
-            // ButtonIndex follows the order of HolderButtons.Add in initFormThame.
+            // ButtonIndex follows the order of HolderButtons.Add in initFormTheme.
             switch (e.ButtonIndex)
             {
                 case 0://home button:
                     homePageBTNpressed();
                     break;
                 case 1://save
-                    SavedPressed();
+                    SavePressed();
                     break;
                 case 2://load
                     LoadPressed();
@@ -452,7 +452,7 @@ namespace SendHTTPtool
                 }
             }
         }
-        private void SavedPressed()
+        private void SavePressed()
         {
             // The string is parsed before the dialog opens, so bad output is reported without
             // asking for a file name. A cancelled dialog gives an empty name and nothing is
@@ -478,7 +478,7 @@ namespace SendHTTPtool
         /// again. Example: "a&lt;b&amp;c" becomes "a&amp;lt;b&amp;amp;c". Quotes are left alone,
         /// which is allowed inside element text.
         /// </summary>
-        private string removeInvalidXMLchar(string str)
+        private string escapeXMLchars(string str)
         {
             str = str.Replace("&", "&amp;");
             str = str.Replace("<", "&lt;");
@@ -498,7 +498,7 @@ namespace SendHTTPtool
             resSaveFile += "<URL_Format>";
             try { resSaveFile += "<Method>" + CHboxMethod.Text + "</Method>"; }
             catch { resSaveFile += "<Method> GET </Method>"; }
-            try { resSaveFile += "<URL>" + removeInvalidXMLchar(CBURL.Text.Trim()) + "</URL>"; }
+            try { resSaveFile += "<URL>" + escapeXMLchars(CBURL.Text.Trim()) + "</URL>"; }
             catch { resSaveFile += "<URL> http://www.landatix.net </URL>"; }
             try { resSaveFile += "<Protocol>" + CBprotocol.Text + "</Protocol>"; }
             catch { resSaveFile += "<Protocol> HTTP/1.1 </Protocol>"; }
@@ -507,7 +507,7 @@ namespace SendHTTPtool
             resSaveFile += "<POST_PROP>";
             resSaveFile += "<Is_Post_By_Size>" + radioButton1.Checked.ToString() + "</Is_Post_By_Size>";
             resSaveFile += "<Size_Of_Post>" + TBsizeOfPost.Value.ToString() + "</Size_Of_Post>";
-            resSaveFile += "<Text_To_Post>" + removeInvalidXMLchar(dataToPostFromForm) + "</Text_To_Post>";
+            resSaveFile += "<Text_To_Post>" + escapeXMLchars(dataToPostFromForm) + "</Text_To_Post>";
             resSaveFile += "<Is_To_Send_Chunk>" + CBsendChunk.Checked.ToString() + "</Is_To_Send_Chunk>";
             resSaveFile += "</POST_PROP>";
             //
@@ -525,10 +525,10 @@ namespace SendHTTPtool
 
             resSaveFile += "<Proxy_Setting>";
             resSaveFile += "<Use_Proxy>" + ChBIsProxy.Checked.ToString() + "</Use_Proxy>";
-            resSaveFile += "<Proxy_Address>" + removeInvalidXMLchar(TBproxy.Text.Trim()) + "</Proxy_Address>";
+            resSaveFile += "<Proxy_Address>" + escapeXMLchars(TBproxy.Text.Trim()) + "</Proxy_Address>";
             resSaveFile += "<Proxy_Port>" + TBport.Text.Trim() + "</Proxy_Port>";
             resSaveFile += "<Use_Proxy_Credentials>" + ChboxIsProxyCred.Checked.ToString() + "</Use_Proxy_Credentials>";
-            resSaveFile += "<Proxy_Cred_User_Name>" + removeInvalidXMLchar(TBproxyUserName.Text.Trim()) + "</Proxy_Cred_User_Name>";
+            resSaveFile += "<Proxy_Cred_User_Name>" + escapeXMLchars(TBproxyUserName.Text.Trim()) + "</Proxy_Cred_User_Name>";
             resSaveFile += "<Proxy_Cred_Password>";
             resSaveFile += TBproxyPassword.Text.Trim() == "" ? "" : CryptorEngine.Encrypt(TBproxyPassword.Text.Trim(), true);
             resSaveFile += "</Proxy_Cred_Password>";
@@ -543,7 +543,7 @@ namespace SendHTTPtool
             catch { resSaveFile += "<Authentication_Level>None</Authentication_Level>"; }
             try { resSaveFile += "<Credentials>" + CBoxCredential.Text + "</Credentials>"; }
             catch { resSaveFile += "<Credentials>None</Credentials>"; }
-            resSaveFile += "<Cred_User_Name>" + removeInvalidXMLchar(TBCredUser.Text.Trim()) + "</Cred_User_Name>";
+            resSaveFile += "<Cred_User_Name>" + escapeXMLchars(TBCredUser.Text.Trim()) + "</Cred_User_Name>";
             resSaveFile += "<Cred_Password>";
             resSaveFile += TBCredPass.Text.Trim() == "" ? "" : CryptorEngine.Encrypt(TBCredPass.Text.Trim(), true);
             resSaveFile += "</Cred_Password>";
@@ -565,8 +565,8 @@ namespace SendHTTPtool
                     // An empty enabled cell, such as a new row never ticked, is saved as False.
                     resSaveFile += r[0].ToString().Trim() == "" ? false.ToString() : r[0].ToString();
                     resSaveFile += "</Is_Enable>";
-                    resSaveFile += "<Name>" + removeInvalidXMLchar(r[1].ToString().Trim()) + "</Name>";
-                    resSaveFile += "<Value>" + removeInvalidXMLchar(r[2].ToString().Trim()) + "</Value>";
+                    resSaveFile += "<Name>" + escapeXMLchars(r[1].ToString().Trim()) + "</Name>";
+                    resSaveFile += "<Value>" + escapeXMLchars(r[2].ToString().Trim()) + "</Value>";
                     resSaveFile += "</Header>";
                 }
                 catch
@@ -605,9 +605,9 @@ namespace SendHTTPtool
                 loadURLFormatNode(root.SelectSingleNode("URL_Format"));
                 loadPOST_PROPformatNode(root.SelectSingleNode("POST_PROP"));
                 loadREQUEST_PROPformatNode(root.SelectSingleNode("REQUEST_PROP"));
-                loadHTTP_HeadersfromatNode(root.SelectSingleNode("HTTP_Headers"));
+                loadHTTP_HeadersFormatNode(root.SelectSingleNode("HTTP_Headers"));
                 loadProxy_SettingFormatNode(root.SelectSingleNode("Proxy_Setting"));
-                loadHTTP_HeadersfromatNode(root.SelectSingleNode("HTTP_Headers"));
+                loadHTTP_HeadersFormatNode(root.SelectSingleNode("HTTP_Headers"));
                 loadSecurity_ConfFormatNode(root.SelectSingleNode("Security_Conf"));
             }
             catch
@@ -697,7 +697,7 @@ namespace SendHTTPtool
         /// enabled flag becomes the string "True" or "False", and anything other than "true"
         /// disables the row. A header missing an element is skipped.
         /// </summary>
-        private void loadHTTP_HeadersfromatNode(XmlNode node)
+        private void loadHTTP_HeadersFormatNode(XmlNode node)
         {
             tblOfHeaders.Rows.Clear();
             XmlNodeList xmlheader = null;
@@ -845,7 +845,7 @@ namespace SendHTTPtool
                 }
                 // Kept untrimmed so leading and trailing whitespace stays part of the body.
                 dataToPostFromForm = node.SelectSingleNode("Text_To_Post").InnerText;
-                verifyColorOfLableOfPostData(dataToPostFromForm);
+                verifyColorOfLabelOfPostData(dataToPostFromForm);
                 val = node.SelectSingleNode("Is_To_Send_Chunk").InnerText.ToLower().Trim();
                 CBsendChunk.Checked = val == false.ToString().ToLower() ? false : true;
             }
@@ -901,7 +901,7 @@ namespace SendHTTPtool
             }
             catch { }
         }
-        #region PRGRESS BAR
+        #region PROGRESS BAR
         private void startProgressBar()
         {
             progressBar1.Visible = true;
@@ -956,11 +956,11 @@ namespace SendHTTPtool
         /// from 1 to MaxValue and wraps. Once the worker ends, the interval drops to 5 ms so the
         /// bar fills fast. Then state is reset, the designer's 70 ms interval is restored and the
         /// result is shown. Results are read only after IsAlive is false, so the worker's writes to
-        /// response, reqExcp and ResposeTS are complete.
+        /// response, reqExcp and responseTime are complete.
         /// </summary>
         private void timer3_Tick(object sender, EventArgs e)
         {
-            if (!myT2.IsAlive)
+            if (!sendThread.IsAlive)
             {
                 timer3.Interval = 5;
                 progressBar2.Value = progressBar2.Value + 1;
@@ -1022,7 +1022,7 @@ namespace SendHTTPtool
             BTNviewFullReport.Visible = true;
             LBresTime.Visible = true;
             // Seconds with a fraction, so 1250 ms shows as 1.25.
-            LBresTime.Text = "Response Time: " + ResposeTS.TotalSeconds.ToString() + " Seconds";
+            LBresTime.Text = "Response Time: " + responseTime.TotalSeconds.ToString() + " Seconds";
 
             
             if (reqExcp != null)
@@ -1098,7 +1098,7 @@ namespace SendHTTPtool
                 else
                 {
                     PBstatuspic.BackgroundImage = Properties.Resources.Symbol_Exclamation;
-                    lbstatusCode.Text = "Un-handled error occur.\nMessage:\n" + (AppExcption != null ? AppExcption.Message : "");
+                    lbstatusCode.Text = "Un-handled error occur.\nMessage:\n" + (appException != null ? appException.Message : "");
                 }
             }
             // The report opens on its own only when there is something to show.
@@ -1106,7 +1106,7 @@ namespace SendHTTPtool
             {
                 if (CBautoOpenReport.Checked)
                 {
-                    FRMreportView frm=new FRMreportView(request, response, reqExcp, htmlDATA,ResposeTS);
+                    FRMreportView frm=new FRMreportView(request, response, reqExcp, htmlDATA,responseTime);
                     frm.Show();
                 }
             }
@@ -1127,7 +1127,7 @@ namespace SendHTTPtool
                 CBURL.Items.Add(node.InnerText);
             }
         }
-        private void saveAnotherURL2(string URLTOSAVE)//@"<URLS><URL></URL></URLS>
+        private void saveAnotherURL(string URLTOSAVE)//@"<URLS><URL></URL></URLS>
         {
             // Blank URLs are never stored.
             if (URLTOSAVE.Trim() == "")
@@ -1189,9 +1189,9 @@ namespace SendHTTPtool
             LBresTime.Visible = false;
             htmlDATA = "";
             BTNsendRequest.Enabled = false;
-            AppExcption = null;
+            appException = null;
             dataToPost = "";
-            myT2 = null;
+            sendThread = null;
             isReqCanceled = false;
             lbstatusCode.Visible = false;
             PBstatuspic.Visible = false;
@@ -1205,24 +1205,24 @@ namespace SendHTTPtool
                 progressBar2.Visible = true;
                 timer3.Start();
                 // timer3 starts first, but its first tick runs on this UI thread after this method
-                // returns, so myT2 is set before timer3_Tick reads it. IsBackground lets the
+                // returns, so sendThread is set before timer3_Tick reads it. IsBackground lets the
                 // application exit while a request is still pending.
-                myT2=new System.Threading.Thread(new System.Threading.ThreadStart(sendeeeee));
-                myT2.IsBackground = true;
-                myT2.Start();
+                sendThread=new System.Threading.Thread(new System.Threading.ThreadStart(sendRequest));
+                sendThread.IsBackground = true;
+                sendThread.Start();
             }
         }
         /// <summary>
-        /// Runs on the worker thread. It fills response, reqExcp and ResposeTS for the UI to read
+        /// Runs on the worker thread. It fills response, reqExcp and responseTime for the UI to read
         /// later. Only WebException is caught. The two method lists together must cover every
         /// CHboxMethod item: a method in neither list sends nothing and leaves both response and
         /// reqExcp null.
         /// </summary>
-        private void sendeeeee()
+        private void sendRequest()
         {
             DateTime startTime = new DateTime();
             DateTime endTime = new DateTime();
-            ResposeTS = new TimeSpan();
+            responseTime = new TimeSpan();
             PriteTix.Networker n = new PriteTix.Networker();
             // These methods are sent without a body. Timing starts right before the send, so the
             // time spent building the request is not counted.
@@ -1280,7 +1280,7 @@ namespace SendHTTPtool
             {
                 // If neither list matched, both times keep their default value and the span is
                 // zero.
-                ResposeTS = endTime - startTime;
+                responseTime = endTime - startTime;
             }
             catch
             {
@@ -1432,7 +1432,7 @@ namespace SendHTTPtool
                  url = CBURL.Text;
                  // The URL joins the recent list before the request is built, so it is kept even
                  // if building fails. A failure while saving the list is ignored.
-                 try { saveAnotherURL2(CBURL.Text.Trim()); }
+                 try { saveAnotherURL(CBURL.Text.Trim()); }
                  catch { }
              }
              catch { MessageBox.Show("Fail to get URL! Please type/select your URL again."); return null; }
@@ -1597,9 +1597,9 @@ namespace SendHTTPtool
             PostDataFRM frm = new PostDataFRM(dataToPostFromForm);
             // ShowDialog blocks, so postedData is read only after the form closes.
             frm.ShowDialog();
-            verifyColorOfLableOfPostData(frm.postedData);
+            verifyColorOfLabelOfPostData(frm.postedData);
         }
-        private void verifyColorOfLableOfPostData(string textToPost)
+        private void verifyColorOfLabelOfPostData(string textToPost)
         {
             // Also stores the text in dataToPostFromForm. Text that is only whitespace counts as
             // empty and turns the link red.
@@ -1633,7 +1633,7 @@ namespace SendHTTPtool
 
         private void BTNviewFullReport_Click(object sender, EventArgs e)
         {
-            FRMreportView frm = new FRMreportView(request,response,reqExcp,htmlDATA,ResposeTS);
+            FRMreportView frm = new FRMreportView(request,response,reqExcp,htmlDATA,responseTime);
             frm.Show();
         }
 
@@ -1654,9 +1654,9 @@ namespace SendHTTPtool
                 {
                     request.Abort();
                 }
-                if (myT2 != null)
+                if (sendThread != null)
                 {
-                    myT2.Abort();
+                    sendThread.Abort();
                 }
         
 

@@ -41,7 +41,7 @@ namespace SendHTTPtool.Tests
                 form.Get<ComboBox>("CBprotocol").SelectedItem = "HTTP/1.0";
                 form.Get<RadioButton>("radioButton2").Checked = true;
                 form.Get<NumericUpDown>("TBsizeOfPost").Value = 7;
-                form.Call("verifyColorOfLableOfPostData", " x < y & y > z ");
+                form.Call("verifyColorOfLabelOfPostData", " x < y & y > z ");
                 form.Get<CheckBox>("ChBisPipe").Checked = true;
                 form.Get<NumericUpDown>("TBtimeoutSec").Value = 30;
                 form.Get<NumericUpDown>("TBreadORwriteTimeout").Value = 3;
@@ -61,7 +61,7 @@ namespace SendHTTPtool.Tests
                 form.Get<TextBox>("TBCredUser").Text = "cred-user";
                 form.Get<DataTable>("tblOfHeaders").Rows.Add("True", "X-Saved", "a&b");
                 headers = Headers(form);
-                // As SavedPressed writes the file and LoadPressed reads it.
+                // As SavePressed writes the file and LoadPressed reads it.
                 XmlDocument file = new XmlDocument();
                 file.LoadXml((string)form.Call("createSaveXMLfile"));
                 string path = Path.GetTempFileName();
@@ -140,7 +140,7 @@ namespace SendHTTPtool.Tests
         {
             using (Form1 form = FormDriver.NewForm())
             {
-                form.Call("saveAnotherURL2", "http://localhost/recent");
+                form.Call("saveAnotherURL", "http://localhost/recent");
                 form.Get<CheckBox>("CBautoOpenReport").Checked = true;
                 form.Get<ComboBox>("CHboxMethod").SelectedItem = "DELETE";
                 form.Get<ComboBox>("CBURL").Text = "http://localhost/changed";
@@ -193,9 +193,9 @@ namespace SendHTTPtool.Tests
             using (Form1 form = FormDriver.NewForm())
             {
                 for (int i = 1; i <= 22; i++)
-                    form.Call("saveAnotherURL2", "http://localhost/" + i.ToString("00"));
-                form.Call("saveAnotherURL2", "http://localhost/22");
-                form.Call("saveAnotherURL2", "  ");
+                    form.Call("saveAnotherURL", "http://localhost/" + i.ToString("00"));
+                form.Call("saveAnotherURL", "http://localhost/22");
+                form.Call("saveAnotherURL", "  ");
             }
             SettingNoRestore.Default.Reload();
             using (Form1 next = new Form1())

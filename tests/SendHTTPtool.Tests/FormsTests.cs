@@ -69,7 +69,7 @@ namespace SendHTTPtool.Tests
                 Assert.Contains("URI: " + server.Url + "report", report);
                 Assert.Contains("Status: 200 OK", report);
                 Assert.Contains("X-Served-By: test server", report);
-                Assert.Contains("Response Time: " + form.Get<TimeSpan>("ResposeTS").TotalSeconds + " Seconds", report);
+                Assert.Contains("Response Time: " + form.Get<TimeSpan>("responseTime").TotalSeconds + " Seconds", report);
                 Assert.EndsWith("<p>body</p>", report);
 
                 server.Respond = r => TestServer.Reply(404, "Not Found", "no such page");

@@ -52,7 +52,7 @@ namespace SendHTTPtool.Tests
         {
             const string text = "grüße, 😀 & <ok>";
             form.Get<RadioButton>("radioButton2").Checked = true;
-            form.Call("verifyColorOfLableOfPostData", text);
+            form.Call("verifyColorOfLabelOfPostData", text);
             foreach (string method in new[] { "POST", "PUT" })
             {
                 Compose(method, server.Url);
@@ -164,9 +164,9 @@ namespace SendHTTPtool.Tests
             while (server.Requests.Count == 0)
                 Application.DoEvents();
             // Enter in the URL box while the request is pending starts no second one.
-            System.Threading.Thread worker = form.Get<System.Threading.Thread>("myT2");
+            System.Threading.Thread worker = form.Get<System.Threading.Thread>("sendThread");
             form.Call("CBURL_KeyDown", null, new KeyEventArgs(Keys.Return));
-            Assert.Same(worker, form.Get<System.Threading.Thread>("myT2"));
+            Assert.Same(worker, form.Get<System.Threading.Thread>("sendThread"));
             form.Get<Button>("BTNcancelReq").PerformClick();
             Assert.Equal("Canceling...", form.Get<ProgressBar>("progressBar2").label1.Text);
             form.WaitForSend();
