@@ -87,8 +87,6 @@ namespace SendHTTPtool
                 {
                     DataSet ds = new DataSet();
                     ds.ReadXml("XMLFileOut.xml", XmlReadMode.InferSchema);
-                    System.Windows.Forms.DataGrid dg = new DataGrid();
-                    dg.SetDataBinding(ds, "Employee");
                     tblOfHeaders = ds.Tables[0];
                 }
                 System.IO.File.Delete("XMLFileOut.xml");
@@ -244,16 +242,16 @@ namespace SendHTTPtool
             this.TitleBar.TitleBarType = XCoolForm.XTitleBar.XTitleBarType.Normal;
             this.TitleBar.TitleBarFill = XCoolForm.XTitleBar.XTitleBarFill.Flat_Color;
             
-            this.MenuIcon = Properties.Resources.WINLOGO50x50.GetThumbnailImage(24, 24, null, System.IntPtr.Zero) as Image;
+            this.MenuIcon = Properties.Resources.WINLOGO50x50.GetThumbnailImage(24, 24, null, System.IntPtr.Zero);
             // The order of these Add calls fixes the indices used by
             // Form1_XCoolFormHolderButtonClick and by the descriptions below.
-            this.IconHolder.HolderButtons.Add(new XCoolForm.XTitleBarIconHolder.XHolderButton(Properties.Resources.B_B_Home.GetThumbnailImage(20, 20, null, System.IntPtr.Zero) as Image, "LandaTix Home"));
-            this.IconHolder.HolderButtons.Add(new XCoolForm.XTitleBarIconHolder.XHolderButton(Properties.Resources.Floppy_Drive_3.GetThumbnailImage(20, 20, null, System.IntPtr.Zero) as Image, "Save"));
-            this.IconHolder.HolderButtons.Add(new XCoolForm.XTitleBarIconHolder.XHolderButton(Properties.Resources.DURANIUM_FOLDER_DOWNLOAD.GetThumbnailImage(20, 20, null, System.IntPtr.Zero) as Image, "Load"));
-            this.IconHolder.HolderButtons.Add(new XCoolForm.XTitleBarIconHolder.XHolderButton(Properties.Resources.FLOPPY_2.GetThumbnailImage(20, 20, null, System.IntPtr.Zero) as Image, "Quick Save"));
-            this.IconHolder.HolderButtons.Add(new XCoolForm.XTitleBarIconHolder.XHolderButton(Properties.Resources.Symbol_Help.GetThumbnailImage(20, 20, null, System.IntPtr.Zero) as Image, "Help"));
-            this.IconHolder.HolderButtons.Add(new XCoolForm.XTitleBarIconHolder.XHolderButton(Properties.Resources.Refresh.GetThumbnailImage(20, 20, null, System.IntPtr.Zero) as Image, "Default"));
-            this.IconHolder.HolderButtons.Add(new XCoolForm.XTitleBarIconHolder.XHolderButton(Properties.Resources.Info1.GetThumbnailImage(20, 20, null, System.IntPtr.Zero) as Image, "About"));
+            this.IconHolder.HolderButtons.Add(new XCoolForm.XTitleBarIconHolder.XHolderButton(Properties.Resources.B_B_Home.GetThumbnailImage(20, 20, null, System.IntPtr.Zero), "LandaTix Home"));
+            this.IconHolder.HolderButtons.Add(new XCoolForm.XTitleBarIconHolder.XHolderButton(Properties.Resources.Floppy_Drive_3.GetThumbnailImage(20, 20, null, System.IntPtr.Zero), "Save"));
+            this.IconHolder.HolderButtons.Add(new XCoolForm.XTitleBarIconHolder.XHolderButton(Properties.Resources.DURANIUM_FOLDER_DOWNLOAD.GetThumbnailImage(20, 20, null, System.IntPtr.Zero), "Load"));
+            this.IconHolder.HolderButtons.Add(new XCoolForm.XTitleBarIconHolder.XHolderButton(Properties.Resources.FLOPPY_2.GetThumbnailImage(20, 20, null, System.IntPtr.Zero), "Quick Save"));
+            this.IconHolder.HolderButtons.Add(new XCoolForm.XTitleBarIconHolder.XHolderButton(Properties.Resources.Symbol_Help.GetThumbnailImage(20, 20, null, System.IntPtr.Zero), "Help"));
+            this.IconHolder.HolderButtons.Add(new XCoolForm.XTitleBarIconHolder.XHolderButton(Properties.Resources.Refresh.GetThumbnailImage(20, 20, null, System.IntPtr.Zero), "Default"));
+            this.IconHolder.HolderButtons.Add(new XCoolForm.XTitleBarIconHolder.XHolderButton(Properties.Resources.Info1.GetThumbnailImage(20, 20, null, System.IntPtr.Zero), "About"));
             this.IconHolder.HolderButtons[0].XHolderButtonDescription = "Go to landatix home";
             this.IconHolder.HolderButtons[1].XHolderButtonDescription = "Save to file";
             this.IconHolder.HolderButtons[2].XHolderButtonDescription = "Load from file";
@@ -264,7 +262,7 @@ namespace SendHTTPtool
             this.XCoolFormHolderButtonClick += new XCoolForm.XCoolForm.XCoolFormHolderButtonClickHandler(Form1_XCoolFormHolderButtonClick);
 
             //apply theme:
-            xtl.ThemeForm = (this as Form);
+            xtl.ThemeForm = this;
            
         
             // ApplyTheme takes a file path, so the stored theme XML goes through a temporary file.
@@ -301,7 +299,7 @@ namespace SendHTTPtool
                 }
                 if (goodPort)
                 {
-                    if ((TBtoINT < 0) || (TBtoINT > 65535))
+                    if ((TBtoINT < IPEndPoint.MinPort) || (TBtoINT > IPEndPoint.MaxPort))
                     {
                         MessageBox.Show("Port:" + TBport.Text.Trim() + " is illegal!!" + "\nMust be between 0-65535.");
                         TBport.Text = "";
@@ -426,8 +424,7 @@ namespace SendHTTPtool
         }
         private void LoadPressed()
         {
-            string read;
-            read = "";
+            string read = "";
             System.Windows.Forms.OpenFileDialog opFileD = new System.Windows.Forms.OpenFileDialog();
             opFileD.Filter = "XML Files|*.xml";
             opFileD.Title = "Select a xml file";
@@ -625,7 +622,7 @@ namespace SendHTTPtool
             try
             {
                 type = node.SelectSingleNode("Use_Security_Conf").InnerText.Trim().ToLower();
-                CHboxIsAdvanceConf.Checked = type == true.ToString().ToLower() ? true : false;
+                CHboxIsAdvanceConf.Checked = type == true.ToString().ToLower();
                 TBCredUser.Text = node.SelectSingleNode("Cred_User_Name").InnerText.Trim();
                 type = node.SelectSingleNode("Cred_Password").InnerText;
                 TBCredPass.Text = type == "" ? "" : CryptorEngine.Decrypt(type, true);
@@ -659,16 +656,15 @@ namespace SendHTTPtool
         private void loadProxy_SettingFormatNode(XmlNode node)
         {
             #region PORT
-            string type = "";
             // The port is capped at 65535 and cleared if it is not a number.
-            type = node.SelectSingleNode("Proxy_Port").InnerText.Trim();
+            string type = node.SelectSingleNode("Proxy_Port").InnerText.Trim();
             TBport.Text = type;
             try
             {
                 if (type != "")
                 {
-                    if (int.Parse(TBport.Text) > 65535)
-                        TBport.Text = "65535";
+                    if (int.Parse(TBport.Text) > IPEndPoint.MaxPort)
+                        TBport.Text = IPEndPoint.MaxPort.ToString();
                 }
             }
             catch
@@ -679,10 +675,10 @@ namespace SendHTTPtool
             try
             {
                 type = node.SelectSingleNode("Use_Proxy").InnerText.Trim().ToLower();
-                ChBIsProxy.Checked = type == true.ToString().ToLower() ? true : false;
+                ChBIsProxy.Checked = type == true.ToString().ToLower();
                 TBproxy.Text = node.SelectSingleNode("Proxy_Address").InnerText.Trim();
                 type = node.SelectSingleNode("Use_Proxy_Credentials").InnerText.Trim().ToLower();
-                ChboxIsProxyCred.Checked = type == true.ToString().ToLower() ? true : false;
+                ChboxIsProxyCred.Checked = type == true.ToString().ToLower();
                 TBproxyUserName.Text = node.SelectSingleNode("Proxy_Cred_User_Name").InnerText.Trim();
                 type = node.SelectSingleNode("Proxy_Cred_Password").InnerText;
                 TBproxyPassword.Text = type == "" ? "" : CryptorEngine.Decrypt(type, true);
@@ -714,8 +710,7 @@ namespace SendHTTPtool
             {
                 try
                 {
-                    string headerIsSelected = "";
-                    headerIsSelected = oneHeader.SelectSingleNode("Is_Enable").InnerText.ToLower().Trim();
+                    string headerIsSelected = oneHeader.SelectSingleNode("Is_Enable").InnerText.ToLower().Trim();
 
                     string headerIsSelectedBOOL = headerIsSelected == true.ToString().ToLower() ? true.ToString() : false.ToString();
                     string headerTXT = oneHeader.SelectSingleNode("Name").InnerText.Trim();
@@ -741,11 +736,10 @@ namespace SendHTTPtool
         {
             try
             {
-                string prop = "";
-                prop = node.SelectSingleNode("Req_Timeout_In_sec").InnerText.Trim();
+                string prop = node.SelectSingleNode("Req_Timeout_In_sec").InnerText.Trim();
                 try
                 {
-                    TBtimeoutSec.Value = (decimal)int.Parse(prop);
+                    TBtimeoutSec.Value = int.Parse(prop);
                 }
                 catch
                 {
@@ -754,7 +748,7 @@ namespace SendHTTPtool
                 prop = node.SelectSingleNode("Read_Write_Timeout_In_Min").InnerText.Trim();
                 try
                 {
-                    TBreadORwriteTimeout.Value = (decimal)int.Parse(prop);
+                    TBreadORwriteTimeout.Value = int.Parse(prop);
                 }
                 catch
                 {
@@ -764,7 +758,7 @@ namespace SendHTTPtool
                 prop = node.SelectSingleNode("MAX_Redirections").InnerText.Trim();
                 try
                 {
-                    TBmaxRedir.Value = (decimal)int.Parse(prop);
+                    TBmaxRedir.Value = int.Parse(prop);
                 }
                 catch
                 {
@@ -772,11 +766,11 @@ namespace SendHTTPtool
                 }
 
                 prop = node.SelectSingleNode("Is_Pipelined").InnerText.ToLower().Trim();
-                ChBisPipe.Checked = prop == true.ToString().ToLower() ? true : false;
+                ChBisPipe.Checked = prop == true.ToString().ToLower();
                 // Pipelining needs an explicit "true", but redirection stays on unless the value
                 // is exactly "false".
                 prop = node.SelectSingleNode("Allow_Redirection").InnerText.ToLower().Trim();
-                checkBox1.Checked = prop == false.ToString().ToLower() ? false : true;
+                checkBox1.Checked = prop != false.ToString().ToLower();
                 prop = node.SelectSingleNode("Cache_Policy").InnerText.Trim();
                 // "Bypass Cache", "Cache If Available",
                 if ((prop == "Bypass Cache") || (prop == "Cache If Available") || (prop == "Cache Only") ||
@@ -796,10 +790,9 @@ namespace SendHTTPtool
         {
             try
             {
-                string method = "";
                 // The method is matched in lower case against a fixed list, then upper-cased so it
                 // equals an item in CHboxMethod. Anything else becomes GET.
-                method = node.SelectSingleNode("Method").InnerText.ToLower().Trim();
+                string method = node.SelectSingleNode("Method").InnerText.ToLower().Trim();
                 if ((method == "get") || (method == "head") || (method == "mkcol") ||
                     (method == "copy") || (method == "delete") || (method == "move") ||
                     (method == "notify") || (method == "poll") || (method == "subscribe") ||
@@ -830,14 +823,14 @@ namespace SendHTTPtool
             {
                 // Any value but "false" means post by size. Both radio buttons are set explicitly.
                 string val = node.SelectSingleNode("Is_Post_By_Size").InnerText.ToLower().Trim();
-                radioButton1.Checked = val == false.ToString().ToLower() ? false : true;
-                radioButton2.Checked = val == false.ToString().ToLower() ? true : false;
+                radioButton1.Checked = val != false.ToString().ToLower();
+                radioButton2.Checked = val == false.ToString().ToLower();
                 string valint = node.SelectSingleNode("Size_Of_Post").InnerText.Trim();
                 try
                 {
                     // A size that is not a number or lies outside the control's range falls back
                     // to 1.
-                    TBsizeOfPost.Value = (decimal)int.Parse(valint);
+                    TBsizeOfPost.Value = int.Parse(valint);
                 }
                 catch
                 {
@@ -847,7 +840,7 @@ namespace SendHTTPtool
                 dataToPostFromForm = node.SelectSingleNode("Text_To_Post").InnerText;
                 verifyColorOfLabelOfPostData(dataToPostFromForm);
                 val = node.SelectSingleNode("Is_To_Send_Chunk").InnerText.ToLower().Trim();
-                CBsendChunk.Checked = val == false.ToString().ToLower() ? false : true;
+                CBsendChunk.Checked = val != false.ToString().ToLower();
             }
             catch
             {
@@ -939,7 +932,6 @@ namespace SendHTTPtool
             if (dataGridView1.SelectedCells.Count != 0)
             {
                 int row = dataGridView1.SelectedCells[0].RowIndex;
-                int col = dataGridView1.SelectedCells[0].ColumnIndex;
                 // If there is a new row and the selected row is last.
                 if (!(dataGridView1.Rows.Count - 1 == row))
                 {
@@ -1043,8 +1035,7 @@ namespace SendHTTPtool
                     response = (HttpWebResponse)reqExcp.Response;
                     try
                     {
-                        Stream s1 = response.GetResponseStream();
-                        StreamReader sr = new StreamReader(s1);
+                        StreamReader sr = new StreamReader(response.GetResponseStream());
                         htmlDATA = sr.ReadToEnd();
                         sr.Close();
                     }
@@ -1118,7 +1109,6 @@ namespace SendHTTPtool
             // CBURL is Sorted, so the list shows in alphabetical order, not in the stored order of
             // use.
             CBURL.Items.Clear();
-            List<string> URLs = new List<string>();
             XmlDocument xmldoc = new XmlDocument();
             xmldoc.LoadXml(SettingNoRestore.Default.XMLURLs);
             XmlNodeList readedNodes = xmldoc.SelectNodes("URLS/URL");
@@ -1149,7 +1139,7 @@ namespace SendHTTPtool
                 }
             }
 
-            if (URLs.Count() < 20)
+            if (URLs.Count < 20)
             {//add
                 URLs.Add(URLTOSAVE);
             }
@@ -1385,7 +1375,7 @@ namespace SendHTTPtool
              {
                  try
                  {
-                     if (r["HeaderName"].ToString().ToLower() == "host".ToLower())
+                     if (r["HeaderName"].ToString().ToLower() == "host")
                      {
                          unSupportedHeaderSentOutMessage += "- Host\n";
                          continue;
@@ -1396,7 +1386,7 @@ namespace SendHTTPtool
                  }
                  try
                  {
-                     if (r["HeaderName"].ToString().ToLower() == "te".ToLower())
+                     if (r["HeaderName"].ToString().ToLower() == "te")
                      {
                          unSupportedHeaderSentOutMessage += "- te\n";
                          continue;
@@ -1407,7 +1397,7 @@ namespace SendHTTPtool
                  }
                  try
                  {
-                     if (r["HeaderName"].ToString().ToLower() == "date".ToLower())
+                     if (r["HeaderName"].ToString().ToLower() == "date")
                      {
                          unSupportedHeaderSentOutMessage += "- date\n";
                          continue;
@@ -1464,7 +1454,6 @@ namespace SendHTTPtool
         /// </summary>
         private bool setRequest()
         {
-            bool ret = true;
             try
             {
                 request = GetHTTPreqFromControls();
@@ -1483,7 +1472,7 @@ namespace SendHTTPtool
                 BTNsendRequest.Enabled = true;
                 return false;
             }
-            return ret;
+            return true;
         }
         /// <summary>
         /// Returns the body length in bytes for methods that carry a body, 0 for the rest, or -1
@@ -1533,8 +1522,7 @@ namespace SendHTTPtool
                 {
                     dataToPost = dataToPostFromForm;
                     // Length is counted in UTF-8 bytes, not characters. "é" is 1 char but 2 bytes.
-                    long lenInUTF8 = System.Text.Encoding.UTF8.GetByteCount(dataToPostFromForm);
-                    return lenInUTF8;
+                    return System.Text.Encoding.UTF8.GetByteCount(dataToPostFromForm);
                 }
             }
             else
