@@ -796,7 +796,7 @@ namespace SendHTTPtool
                 if ((method == "get") || (method == "head") || (method == "mkcol") ||
                     (method == "copy") || (method == "delete") || (method == "move") ||
                     (method == "notify") || (method == "poll") || (method == "subscribe") ||
-                    (method == "unsubscribe") | (method == "x-ms-enumatts") || (method == "connect") ||
+                    (method == "unsubscribe") || (method == "x-ms-enumatts") || (method == "connect") ||
                     (method == "trace") || (method == "options") || (method == "post") ||
                     (method == "propfind") || (method == "unlock") ||
                     (method == "proppatch") || (method == "bcopy") || (method == "search") ||
@@ -1225,7 +1225,7 @@ namespace SendHTTPtool
                 (request.Method.ToLower() == "notify") ||
                 (request.Method.ToLower() == "poll") ||
                 (request.Method.ToLower() == "subscribe") ||
-                (request.Method.ToLower() == "unsubscribe") | (request.Method.ToLower() == "x-ms-enumatts") ||
+                (request.Method.ToLower() == "unsubscribe") || (request.Method.ToLower() == "x-ms-enumatts") ||
                 (request.Method.ToLower() == "connect") ||
                 (request.Method.ToLower() == "trace") ||
                 (request.Method.ToLower() == "options"))
